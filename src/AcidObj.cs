@@ -1,0 +1,29 @@
+using UnityEngine;
+
+public class AcidObj : MonoBehaviour {
+
+	GameObject player;
+	public float zDistFromPlayer;
+
+	CharacterController c1;
+
+	void Start() {
+		// get player gameObject
+		c1 = (CharacterController) gameObject.GetComponent(typeof(CharacterController));
+		player = GameObject.FindGameObjectWithTag("Player");
+	}
+
+	/// <summary>
+	/// LateUpdate runs after every Update, so the player's move for this frame is already applied.
+	/// </summary>
+	void LateUpdate() {
+		
+		// make sure we have a gameObject and it is active
+		if (player && player.activeSelf) {
+				// Only z follows the player; x and y stay as placed.
+				transform.position = new Vector3 (transform.position.x, transform.position.y, 
+				                              player.transform.position.z + zDistFromPlayer);
+		}
+
+	}
+	}
