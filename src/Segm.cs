@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Segm : MonoBehaviour {
+
+	public GameObject endPoint;
+}
