@@ -9,7 +9,7 @@ public class AcidObj : MonoBehaviour {
 
 	void Start() {
 		// get player gameObject
-		c1 = (CharacterController) gameObject.GetComponent(typeof(CharacterController));
+		c1 = gameObject.GetComponent<CharacterController>();
 		player = GameObject.FindGameObjectWithTag("Player");
 	}
 

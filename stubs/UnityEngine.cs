@@ -41,8 +41,7 @@ public class GameObject : Object {
 	}
 
 	public static GameObject FindGameObjectWithTag(string tag) => all.FindLast(g => g.tag == tag);
-	public T GetComponent<T>() where T : Component => (T)GetComponent(typeof(T));
-	public Component GetComponent(System.Type type) => components.Find(type.IsInstanceOfType);
+	public T GetComponent<T>() where T : Component => (T)components.Find(component => component is T);
 
 	public T AddComponent<T>() where T : Component, new() {
 		T component = new T { gameObject = this };
