@@ -5,11 +5,11 @@ public class AcidObj : MonoBehaviour {
 	GameObject player;
 	public float zDistFromPlayer;
 
-	CharacterController c1;
+	CharacterController controller;
 
 	void Start() {
 		// get player gameObject
-		c1 = gameObject.GetComponent<CharacterController>();
+		controller = gameObject.GetComponent<CharacterController>();
 		player = GameObject.FindGameObjectWithTag("Player");
 	}
 
